@@ -1423,7 +1423,7 @@ namespace AxMCI
 				{
 					throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-                return (System.Drawing.Image)AxHost.GetPictureFromIPicture(ocx.MouseIcon);
+                return AxHost.GetPictureFromIPicture(ocx.MouseIcon);
 			}
 			set
 			{
